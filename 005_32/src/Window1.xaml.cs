@@ -1,0 +1,24 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+
+namespace Т3_2
+{
+    public partial class Window1 : Window
+    {
+        public Window1()
+        {
+            InitializeComponent();
+        }
+
+        private void Window_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Only the title page, named Page1 in markup, moves on by key; on the quiz page keys
+            // do nothing.
+            if ((MainFrame.Content as Page).Name == "Page1")
+            {
+                (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
+            }
+        }
+    }
+}
