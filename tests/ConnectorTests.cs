@@ -38,8 +38,8 @@ public class ConnectorTests
         {
             var number = body[..body.IndexOf(':')];
             var cast = Regex.Match(body, @"\(\(([\w.]+)\)\(target\)\)").Groups[1].Value.Split('.').Last();
-            var field = Regex.Match(body, @"this\.(\w+) = \(\(").Groups[1].Value;
-            var handlers = Regex.Matches(body, @"\.(\w+) \+= new [\w.]+\(this\.(\w+)\)")
+            var field = Regex.Match(body, @"this\.@?(\w+) = \(\(").Groups[1].Value;
+            var handlers = Regex.Matches(body, @"\.@?(\w+) \+= new [\w.]+\(this\.@?(\w+)\)")
                 .Select(m => m.Groups[1].Value + "=" + m.Groups[2].Value).Order();
             return $"{number}: {cast} {field} {string.Join(" ", handlers)}";
         }).ToList();
