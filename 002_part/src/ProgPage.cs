@@ -155,6 +155,7 @@ namespace Шаблон {
         {
             _4.Visibility = Visibility.Hidden;
             _2.Visibility = Visibility.Visible;
+            Далее_готово_copy1.Visibility = Visibility.Hidden;
 
         }
 
