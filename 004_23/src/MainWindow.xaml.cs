@@ -48,6 +48,9 @@ namespace И2_3
 
         private void check()
         {
+            // While praise or "think again" shows, its reset is already pending.
+            if (Молодец.Visibility == Visibility.Visible || Подумай.Visibility == Visibility.Visible)
+                return;
             // Right marks add 1 and wrong ones 10. A score of 2 means both right cards are marked
             // and no wrong one; any wrong mark gives at least 10, above 6. A score of 1 shows
             // nothing, awaiting the second pick.

@@ -14,8 +14,8 @@ namespace Т3_2
     public partial class MainWindow : Page
     {
         /// <summary>
-        /// Correct picks so far. Each correct handler adds one through Molodec, and six bring up
-        /// the praise screen.
+        /// Correct picks so far. Each correct handler adds one through Molodec, an answer only while
+        /// its mark is hidden, and six bring up the praise screen.
         /// </summary>
         int Npl = 0;
         SoundPlayer sp = new SoundPlayer();
@@ -125,24 +125,32 @@ namespace Т3_2
 
         private void Ответ3_MouseUp(object sender, MouseButtonEventArgs e)
         {
+            if (a22.Visibility == Visibility.Visible)
+                return;
             Molodec();
             a22.Visibility = Visibility.Visible;
         }
 
         private void Ответ2_MouseUp(object sender, MouseButtonEventArgs e)
         {
+            if (b44.Visibility == Visibility.Visible)
+                return;
             Molodec();
             b44.Visibility = Visibility.Visible;
         }
 
         private void Ответ1_MouseUp(object sender, MouseButtonEventArgs e)
         {
+            if (v33.Visibility == Visibility.Visible)
+                return;
             Molodec();
             v33.Visibility = Visibility.Visible;
         }
 
         private void Ответ_MouseUp(object sender, MouseButtonEventArgs e)
         {
+            if (g11.Visibility == Visibility.Visible)
+                return;
             Molodec();
             g11.Visibility = Visibility.Visible;
         }
