@@ -103,7 +103,7 @@ namespace И2_3
         /// <summary>
         /// Shared by every card through BindEvent; shows the clicked card's mark, then rescores.
         /// </summary>
-        private void c4_MouseDown(object sender, MouseButtonEventArgs e)
+        private void Card_MouseDown(object sender, MouseButtonEventArgs e)
         {
             foreach (UIElement mark in (sender as Canvas).Children)
             {
@@ -119,7 +119,7 @@ namespace И2_3
             {
                 Canvas card = item as Canvas;
                 if (card != null)
-                    card.MouseDown += c4_MouseDown;
+                    card.MouseDown += Card_MouseDown;
             }
         }
 
