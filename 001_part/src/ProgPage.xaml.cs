@@ -137,7 +137,7 @@ namespace Шаблон
             // The worker thread hides the hint after 3.5 s. It goes through Dispatcher.Invoke
             // because the canvas belongs to the UI thread. Each wrong click starts its own timer,
             // and the earliest to expire hides the hint.
-            Thread deleteString = new Thread(() =>
+            Thread feedbackTimer = new Thread(() =>
             {
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke(new Action(() =>
@@ -147,7 +147,7 @@ namespace Шаблон
                 }));
 
             });
-            deleteString.Start();
+            feedbackTimer.Start();
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace Шаблон
             sp.Stream = (Шаблон.Properties.Resources.BonusStar);
 
             sp.Play();
-            Thread deleteString = new Thread(() =>
+            Thread feedbackTimer = new Thread(() =>
             {
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke(new Action(() =>
@@ -169,7 +169,7 @@ namespace Шаблон
                 }));
 
             });
-            deleteString.Start();
+            feedbackTimer.Start();
         }
 
         /// <summary>

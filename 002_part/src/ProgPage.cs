@@ -191,7 +191,7 @@ namespace Шаблон {
                 sp.Stream = Шаблон.Properties.Resources.BonusStar;
                 sp.Play();
 
-                System.Threading.Thread DoSmth = new System.Threading.Thread(() =>
+                System.Threading.Thread feedbackTimer = new System.Threading.Thread(() =>
                 {
                     System.Threading.Thread.Sleep(3500);
                     this.Dispatcher.Invoke(new System.Threading.ThreadStart(() =>
@@ -201,7 +201,7 @@ namespace Шаблон {
 
                     }));
                 });
-                DoSmth.Start();
+                feedbackTimer.Start();
             }
             else if (a1.Visibility == Visibility.Visible || a2.Visibility == Visibility.Visible)
             {
@@ -215,7 +215,7 @@ namespace Шаблон {
                 a4.Visibility = Visibility.Hidden;
 
 
-                System.Threading.Thread DoSmth = new System.Threading.Thread(() =>
+                System.Threading.Thread feedbackTimer = new System.Threading.Thread(() =>
                 {
                     System.Threading.Thread.Sleep(3500);
                     this.Dispatcher.Invoke(new System.Threading.ThreadStart(() =>
@@ -227,7 +227,7 @@ namespace Шаблон {
 
                     }));
                 });
-                DoSmth.Start();
+                feedbackTimer.Start();
             }
         }
 
@@ -270,7 +270,7 @@ namespace Шаблон {
                 sp.Stream = Шаблон.Properties.Resources.BonusStar;
                 sp.Play();
 
-                System.Threading.Thread DoSmth = new System.Threading.Thread(() =>
+                System.Threading.Thread feedbackTimer = new System.Threading.Thread(() =>
                 {
                     System.Threading.Thread.Sleep(3500);
                     this.Dispatcher.Invoke(new System.Threading.ThreadStart(() =>
@@ -287,7 +287,7 @@ namespace Шаблон {
                         _3.Visibility = Visibility.Hidden;
                     }));
                 });
-                DoSmth.Start();
+                feedbackTimer.Start();
             }
             else if (i1.Visibility == Visibility.Visible || i3.Visibility == Visibility.Visible || i4.Visibility == Visibility.Visible)
             {
@@ -301,7 +301,7 @@ namespace Шаблон {
                 i4.Visibility = Visibility.Hidden;
 
 
-                System.Threading.Thread DoSmth = new System.Threading.Thread(() =>
+                System.Threading.Thread feedbackTimer = new System.Threading.Thread(() =>
                 {
                     System.Threading.Thread.Sleep(3500);
                     this.Dispatcher.Invoke(new System.Threading.ThreadStart(() =>
@@ -310,7 +310,7 @@ namespace Шаблон {
                         Подумай.Visibility = Visibility.Hidden;
                     }));
                 });
-                DoSmth.Start();
+                feedbackTimer.Start();
             }
         }
 
