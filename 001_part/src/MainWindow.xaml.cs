@@ -23,7 +23,7 @@ namespace Шаблон
             if ((frame1.Content as Page).Name == "Popup1")
             {
                 frame1.Background = new SolidColorBrush(Color.FromRgb(129, 53, 141));
-                (Application.Current.MainWindow as MainWindow).frame1.Navigate(new ProgPage());
+                frame1.Navigate(new ProgPage());
             }
         }
     }

@@ -14,11 +14,10 @@ namespace И2_13
 
         private void Window_KeyDown(object sender, KeyEventArgs e)
         {
-            Page p = MainFrame.Content as Page;
             // Only the title page (named Popup1) reacts to keys here; any key opens the task page.
-            if (p.Name == "Popup1")
+            if ((MainFrame.Content as Page).Name == "Popup1")
             {
-                (Application.Current.MainWindow as И2_13.MainWindow).MainFrame.Navigate(new Prog());
+                MainFrame.Navigate(new Prog());
             }
             
             

@@ -17,7 +17,7 @@ namespace И2_3
             // do nothing.
             if ((MainFrame.Content as Page).Name == "Popup1")
             {
-                (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainPage());
+                MainFrame.Navigate(new MainPage());
             }
         }
     }

@@ -17,7 +17,7 @@ namespace Т3_2
             // do nothing.
             if ((MainFrame.Content as Page).Name == "Page1")
             {
-                (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
+                MainFrame.Navigate(new MainWindow());
             }
         }
     }
